@@ -63,9 +63,9 @@ namespace RadarGPSnet
         }
         private void Form1_Load(object sender, System.EventArgs e)
         {
-            // The config file sits beside the executable; CodeBase gives the assembly path, and
+            // The config file sits beside the executable; Location gives the assembly path, and
             // its directory is used as the base for RadarGPS.cfg.
-            string s=Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            string s=Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             s+="\\RadarGPS.cfg";
             cfg.LoadCfg(s);
             textBox3.Text=cfg.Comment;
@@ -169,7 +169,7 @@ namespace RadarGPSnet
         {
             // Settings, including the last position, direction and comment, are written back on
             // close to the same file they were loaded from.
-            string s=Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
+            string s=Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location);
             s+="\\RadarGPS.cfg";
             cfg.SaveCfg(s);
             // Close is only called when the device was opened, either at load or by the GPS
