@@ -120,7 +120,7 @@ namespace RadarGPSnet
                 string line;
                 while (reader == me && (line = source.ReadLine()) != null)
                 {
-                    if (Parse(line) && reader == me && LocationChanged != null)
+                    if (reader == me && Parse(line) && LocationChanged != null)
                         LocationChanged(this, new LocationChangedEventArgs(position.Copy()));
                 }
             }
