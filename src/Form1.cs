@@ -149,10 +149,13 @@ namespace RadarGPSnet
 
                 // Heading is turned by 180 degrees and wrapped into 0..359, so the stored
                 // direction is the reverse of travel: heading 30 gives -150, wrapped to 210;
-                // heading 200 gives 20.
+                // heading 200 gives 20. A fix without a valid heading keeps the stored direction.
+                if (position.HeadingValid)
+                {
                 cfg.Direction=(int)Math.Round(position.Heading)-180;
                 if(cfg.Direction<0)
                     cfg.Direction=cfg.Direction+360;
+                }
 
                 // The status label ends up holding the device state, the fix type, the satellite
                 // count and the direction, one per line.

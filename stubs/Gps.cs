@@ -22,7 +22,7 @@ namespace RadarGPSnet
 
     public class GpsPosition
     {
-        public bool LatitudeValid, LongitudeValid, TimeValid, SatelliteCountValid, SatellitesInSolutionValid;
+        public bool LatitudeValid, LongitudeValid, HeadingValid, TimeValid, SatelliteCountValid, SatellitesInSolutionValid;
         // Satellites in view are not reported by this stand-in.
         public bool SatellitesInViewValid;
         public double Latitude, Longitude, Heading;
@@ -150,7 +150,9 @@ namespace RadarGPSnet
                 position.Latitude = Degrees(f[3], f[4] == "S");
                 position.Longitude = Degrees(f[5], f[6] == "W");
             }
-            if (f[8] != "") position.Heading = double.Parse(f[8], CultureInfo.InvariantCulture);
+            // An empty course, as from a receiver standing still, gives no valid heading.
+            position.HeadingValid = f[8] != "";
+            if (position.HeadingValid) position.Heading = double.Parse(f[8], CultureInfo.InvariantCulture);
             return true;
         }
 

@@ -88,13 +88,19 @@ public class Form1Tests
     public void GpsOnShowsEachFixAndOffStopsIt()
     {
         string nmea = Path.GetTempFileName();
+        // A fix with an empty course (standing still) keeps the saved direction.
+        File.WriteAllLines(nmea, new[] { "$GPRMC,123518,A,4807.038,N,01131.000,E,000.0,,230394,003.1,W*6A" });
+        Environment.SetEnvironmentVariable("GPS_NMEA", nmea);
+        Form1 form = Start("GPSOn=False\nDirection=90\n");
+        Tap(form, "GpsB");
+        WaitFor(() => C(form, "textBox1").Text == "48.1173");
+        Assert.EndsWith("\r\n90", C(form, "label3").Text);
+        Tap(form, "GpsB");
         File.WriteAllLines(nmea, new[] {
             "$GPGGA,123519,3351.500,S,15112.600,W,1,08,0.9,545.4,M,46.9,M,,*47",
             "$GPGSA,A,3,04,05,,09,12,,,24,,,,,2.5,1.3,2.1*39",
             "$GPRMC,123519,A,3351.500,S,15112.600,W,022.4,030.0,230394,003.1,W*6A",
             "$GPRMC,123520,V,1000.000,N,01000.000,E,022.4,200.0,230394,003.1,W*6A" });
-        Environment.SetEnvironmentVariable("GPS_NMEA", nmea);
-        Form1 form = Start("GPSOn=False\n");
         Tap(form, "GpsB");
         // The void RMC turns the heading (200 gives 20) but leaves the position of the valid one.
         WaitFor(() => C(form, "label3").Text.EndsWith("\r\n20"));
