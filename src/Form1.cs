@@ -187,7 +187,7 @@ namespace RadarGPSnet
         /// Shared by the three left buttons: shows the pressed image until MouseUp restores the
         /// normal one.
         /// </summary>
-        private void pictureBox1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void LeftBut_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             PictureBox MyPictureBox = (PictureBox) sender;
             MyPictureBox.Image = Resource1.dsb_track_left_p;
@@ -281,7 +281,7 @@ namespace RadarGPSnet
                 break;
             }
         }
-        private void pictureBox1_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void LeftBut_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             PictureBox MyPictureBox = (PictureBox) sender;
             MyPictureBox.Image = Resource1.dsb_track_left;
@@ -296,13 +296,13 @@ namespace RadarGPSnet
         /// <summary>
         /// Shared by the three right buttons, in the same way as the left-button handler.
         /// </summary>
-        private void pictureBox3_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void RightBut_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             PictureBox MyPictureBox = (PictureBox) sender;
             MyPictureBox.Image = Resource1.dsb_track_right_p;
         }
 
-        private void pictureBox3_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void RightBut_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             PictureBox MyPictureBox = (PictureBox) sender;
             MyPictureBox.Image = Resource1.dsb_track_right;
@@ -315,7 +315,7 @@ namespace RadarGPSnet
             UpdateBut();
         }
 
-        private void pictureBox10_Click(object sender, EventArgs e)
+        private void SaveB_Click(object sender, EventArgs e)
         {
             // Saves the current entry to the file named by SpeedCamPath; the form closes
             // afterwards only when ExitOnSave is set.
@@ -323,13 +323,13 @@ namespace RadarGPSnet
             if(cfg.ExitOnSave==true) this.Close();
         }
 
-        private void pictureBox10_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void SaveB_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             PictureBox MyPictureBox = (PictureBox) sender;
             MyPictureBox.Image = Resource1.mb_satellites_gauge_p;
         }
 
-        private void pictureBox10_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+        private void SaveB_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
         {
             PictureBox MyPictureBox = (PictureBox) sender;
             MyPictureBox.Image = Resource1.mb_satellites_gauge;
@@ -563,9 +563,9 @@ namespace RadarGPSnet
             this.SaveB.Name = "SaveB";
             this.SaveB.Size = new System.Drawing.Size(110, 42);
             this.SaveB.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.SaveB.Click += new System.EventHandler(this.pictureBox10_Click);
-            this.SaveB.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox10_MouseDown);
-            this.SaveB.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox10_MouseUp);
+            this.SaveB.Click += new System.EventHandler(this.SaveB_Click);
+            this.SaveB.MouseDown += new System.Windows.Forms.MouseEventHandler(this.SaveB_MouseDown);
+            this.SaveB.MouseUp += new System.Windows.Forms.MouseEventHandler(this.SaveB_MouseUp);
             // 
             // RightBut3
             // 
@@ -573,8 +573,8 @@ namespace RadarGPSnet
             this.RightBut3.Name = "RightBut3";
             this.RightBut3.Size = new System.Drawing.Size(50, 50);
             this.RightBut3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.RightBut3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox3_MouseDown);
-            this.RightBut3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox3_MouseUp);
+            this.RightBut3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RightBut_MouseDown);
+            this.RightBut3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.RightBut_MouseUp);
             // 
             // DirectionB
             // 
@@ -589,8 +589,8 @@ namespace RadarGPSnet
             this.LeftBut3.Name = "LeftBut3";
             this.LeftBut3.Size = new System.Drawing.Size(50, 50);
             this.LeftBut3.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.LeftBut3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-            this.LeftBut3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+            this.LeftBut3.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LeftBut_MouseDown);
+            this.LeftBut3.MouseUp += new System.Windows.Forms.MouseEventHandler(this.LeftBut_MouseUp);
             // 
             // RightBut2
             // 
@@ -598,8 +598,8 @@ namespace RadarGPSnet
             this.RightBut2.Name = "RightBut2";
             this.RightBut2.Size = new System.Drawing.Size(50, 50);
             this.RightBut2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.RightBut2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox3_MouseDown);
-            this.RightBut2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox3_MouseUp);
+            this.RightBut2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RightBut_MouseDown);
+            this.RightBut2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.RightBut_MouseUp);
             // 
             // SpeedLimitB
             // 
@@ -614,8 +614,8 @@ namespace RadarGPSnet
             this.LeftBut2.Name = "LeftBut2";
             this.LeftBut2.Size = new System.Drawing.Size(50, 50);
             this.LeftBut2.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.LeftBut2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-            this.LeftBut2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+            this.LeftBut2.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LeftBut_MouseDown);
+            this.LeftBut2.MouseUp += new System.Windows.Forms.MouseEventHandler(this.LeftBut_MouseUp);
             // 
             // RightBut1
             // 
@@ -623,8 +623,8 @@ namespace RadarGPSnet
             this.RightBut1.Name = "RightBut1";
             this.RightBut1.Size = new System.Drawing.Size(50, 50);
             this.RightBut1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.RightBut1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox3_MouseDown);
-            this.RightBut1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox3_MouseUp);
+            this.RightBut1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.RightBut_MouseDown);
+            this.RightBut1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.RightBut_MouseUp);
             // 
             // TypePointB
             // 
@@ -639,8 +639,8 @@ namespace RadarGPSnet
             this.LeftBut1.Name = "LeftBut1";
             this.LeftBut1.Size = new System.Drawing.Size(50, 50);
             this.LeftBut1.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
-            this.LeftBut1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseDown);
-            this.LeftBut1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.pictureBox1_MouseUp);
+            this.LeftBut1.MouseDown += new System.Windows.Forms.MouseEventHandler(this.LeftBut_MouseDown);
+            this.LeftBut1.MouseUp += new System.Windows.Forms.MouseEventHandler(this.LeftBut_MouseUp);
             // 
             // textBox3
             // 
