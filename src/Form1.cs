@@ -28,8 +28,7 @@ namespace RadarGPSnet
             {
                 // The GPS events may arrive on a thread other than the UI thread, so the update is
                 // marshalled through Invoke rather than touching controls directly.
-                System.EventHandler handler = updateDataHandler;
-                Invoke(handler);
+                Invoke(updateDataHandler);
             }
             catch (Exception e)
             {
@@ -45,8 +44,7 @@ namespace RadarGPSnet
             device = args.DeviceState;
             try
             {
-                System.EventHandler handler = updateDataHandler;
-                Invoke(handler);
+                Invoke(updateDataHandler);
             }
             catch (Exception e)
             {
@@ -102,8 +100,7 @@ namespace RadarGPSnet
         }
         private double MinToGrad(double Min)
         {
-            double Res=Min;
-            return Res;
+            return Min;
         }
         // This function updates the controls on the form with current GPS related data
         private void UpdateData(object sender, EventArgs args)
